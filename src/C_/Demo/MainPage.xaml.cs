@@ -213,6 +213,8 @@ namespace Demo
         #endregion Navigation
     }
 
+    delegate void SetupHandler();
+
     class DemoStep
     {
         internal string File
