@@ -12,6 +12,34 @@ using Windows.UI.Xaml.Navigation;
 
 using Demo.Demo_XamlTypeInfo;
 
+    partial class App : IXamlMetadataProvider
+    {
+        private XamlTypeInfoProvider _provider;
+
+        public IXamlType GetXamlType(Type type)
+        {
+            if(_provider == null)
+            {
+                _provider = new XamlTypeInfoProvider();
+            }
+            return _provider.GetXamlTypeByType(type);
+        }
+
+        public IXamlType GetXamlType(string fullName)
+        {
+            if(_provider == null)
+            {
+                _provider = new XamlTypeInfoProvider();
+            }
+            return _provider.GetXamlTypeByName(fullName);
+        }
+
+        public XmlnsDefinition[] GetXmlnsDefinitions()
+        {
+            return new XmlnsDefinition[0];
+        }
+    }
+
 namespace Demo_XamlTypeInfo
 {
 
@@ -19,6 +47,9 @@ namespace Demo_XamlTypeInfo
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
     internal partial class XamlTypeInfoProvider
     {
+        private Dictionary<string, IXamlType> _xamlTypes = new Dictionary<string, IXamlType>();
+        private Dictionary<string, IXamlMember> _xamlMembers = new Dictionary<string, IXamlMember>();
+        private Dictionary<Type, string> _xamlTypeToStandardName = new Dictionary<Type, string>();
         private List<IXamlMetadataProvider> _otherProviders;
 
 
@@ -228,6 +259,213 @@ namespace Demo_XamlTypeInfo
             collection.Add(newItem);
         }
 
+    }
+
+    public delegate object Activator();
+    public delegate void AddToCollection(object instance, object item);
+    public delegate void AddToDictionary(object instance, object key, object item);
+    public delegate object Getter(object instance);
+    public delegate void Setter(object instance, object value);
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    internal class XamlSystemBaseType : IXamlType
+    {
+        string _fullName;
+        Type _underlyingType;
+
+        public XamlSystemBaseType(string fullName, Type underlyingType)
+        {
+            _fullName = fullName;
+            _underlyingType = underlyingType;
+        }
+
+        public string FullName { get { return _fullName; } }
+
+        public Type UnderlyingType
+        {
+            get
+            {
+                return _underlyingType;
+            }
+        }
+
+        virtual public IXamlType BaseType { get { throw new NotImplementedException(); } }
+        virtual public IXamlMember ContentProperty { get { throw new NotImplementedException(); } }
+        virtual public IXamlMember GetMember(string name) { throw new NotImplementedException(); }
+        virtual public bool IsArray { get { throw new NotImplementedException(); } }
+        virtual public bool IsCollection { get { throw new NotImplementedException(); } }
+        virtual public bool IsConstructible { get { throw new NotImplementedException(); } }
+        virtual public bool IsDictionary { get { throw new NotImplementedException(); } }
+        virtual public bool IsMarkupExtension { get { throw new NotImplementedException(); } }
+        virtual public bool IsBindable { get { throw new NotImplementedException(); } }
+        virtual public IXamlType ItemType { get { throw new NotImplementedException(); } }
+        virtual public IXamlType KeyType { get { throw new NotImplementedException(); } }
+        virtual public object ActivateInstance() { throw new NotImplementedException(); }
+        virtual public void AddToMap(object instance, object key, object item)  { throw new NotImplementedException(); }
+        virtual public void AddToVector(object instance, object item)  { throw new NotImplementedException(); }
+        virtual public void RunInitializer()   { throw new NotImplementedException(); }
+        virtual public object CreateFromString(string input)   { throw new NotImplementedException(); }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    internal class XamlUserType : XamlSystemBaseType
+    {
+        XamlTypeInfoProvider _provider;
+        IXamlType _baseType;
+        Dictionary<string, string> _memberNames;
+        Dictionary<string, object> _enumValues;
+
+        public XamlUserType(XamlTypeInfoProvider provider, string fullName, Type fullType, IXamlType baseType)
+            :base(fullName, fullType)
+        {
+            _provider = provider;
+            _baseType = baseType;
+        }
+
+        // --- Interface methods ----
+
+        override public IXamlType BaseType { get { return _baseType; } }
+        override public bool IsArray { get { return false; } }
+        override public bool IsCollection { get { return (CollectionAdd != null); } }
+        override public bool IsConstructible { get { return (Activator != null); } }
+        override public bool IsDictionary { get { return (DictionaryAdd != null); } }
+        override public bool IsMarkupExtension { get { return false; } }
+        override public bool IsBindable { get { return false; } }
+        override public IXamlMember ContentProperty { get { return null; } }
+        override public IXamlType ItemType { get { return null; } }
+        override public IXamlType KeyType { get { return null; } }
+
+        override public IXamlMember GetMember(string name)
+        {
+            if (_memberNames == null)
+            {
+                return null;
+            }
+            string longName;
+            if (_memberNames.TryGetValue(name, out longName))
+            {
+                return _provider.GetMemberByLongName(longName);
+            }
+            return null;
+        }
+
+        override public object ActivateInstance()
+        {
+            return Activator(); 
+        }
+
+        override public void AddToMap(object instance, object key, object item) 
+        {
+            DictionaryAdd(instance, key, item);
+        }
+
+        override public void AddToVector(object instance, object item)
+        {
+            CollectionAdd(instance, item);
+        }
+
+        override public void RunInitializer() 
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(UnderlyingType.TypeHandle);
+        }
+
+        override public object CreateFromString(string input)
+        {
+            if (_enumValues != null)
+            {
+                int value = 0;
+
+                string[] valueParts = input.Split(',');
+
+                foreach (string valuePart in valueParts) 
+                {
+                    object partValue;
+                    if (!_enumValues.TryGetValue(valuePart.Trim(), out partValue))
+                    {
+                        throw new ArgumentException(input, FullName);
+                    }
+                    value |= Convert.ToInt32(partValue);
+                }
+
+                return value; 
+            }
+            throw new ArgumentException(input, FullName);
+        }
+
+        // --- End of Interface methods
+
+        public Activator Activator { get; set; }
+        public AddToCollection CollectionAdd { get; set; }
+        public AddToDictionary DictionaryAdd { get; set; }
+
+        public void AddMemberName(string shortName)
+        {
+            if(_memberNames == null)
+            {
+                _memberNames =  new Dictionary<string,string>();
+            }
+            _memberNames.Add(shortName, FullName + "." + shortName);
+        }
+
+        public void AddEnumValue(string name, object value)
+        {
+            if (_enumValues == null)
+            {
+                _enumValues = new Dictionary<string, object>();
+            }
+            _enumValues.Add(name, value);
+        }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    internal class XamlMember : IXamlMember
+    {
+        XamlTypeInfoProvider _provider;
+        string _name;
+        bool _isReadOnly;
+        string _typeName;
+
+        public XamlMember(XamlTypeInfoProvider provider, string name, string typeName)
+        {
+            _name = name;
+            _typeName = typeName;
+            _provider = provider;
+        }
+
+        public string Name { get { return _name; } }
+
+        public IXamlType Type
+        {
+            get { return _provider.GetXamlTypeByName(_typeName); }
+        }
+
+        public IXamlType TargetType { get { return null; } }
+        public bool IsAttachable { get { return false; } }
+        public bool IsDependencyProperty { get { return false; } }
+
+        public void SetIsReadOnly() { _isReadOnly = true; }
+        public bool IsReadOnly { get { return _isReadOnly; } }
+
+        public Getter Getter { get; set; }
+        public object GetValue(object instance)
+        {
+            if (Getter != null)
+                return Getter(instance);
+            else
+                throw new InvalidOperationException("GetValue");
+        }
+
+        public Setter Setter { get; set; }
+        public void SetValue(object instance, object value)
+        {
+            if (Setter != null)
+                Setter(instance, value);
+            else
+                throw new InvalidOperationException("SetValue");
+        }
     }
 }
 }
