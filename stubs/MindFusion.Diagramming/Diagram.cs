@@ -1,7 +1,6 @@
 // Stand-in for MindFusion DiagramRT: the diagram control. It holds the nodes and links, loads them from a plain
 // XML file and shows them on a canvas as large as their extent; it draws no handles and does no editing, undo,
 // routing or arrowheads.
-using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
