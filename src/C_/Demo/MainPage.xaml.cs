@@ -43,7 +43,7 @@ namespace Demo
                 "The nodes in this diagram are constrained to move only horizontally via the Constraints "+
                 "property of the DiagramNode class. In addition, only the movement and left and right - resize "+
                 "selection handles are enabled, so users cannot move a box outside of its lane. This is done using "+
-                "the EnabledHandles property of nodes." +
+                "the EnabledHandles property of nodes. " +
                 "The lanes are locked ShapeNode instances at the bottom of the Z order. The lane labels "+
                 "on the left are locked nodes whose RotationAngle property is set to 270.",
 
