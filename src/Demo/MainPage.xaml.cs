@@ -1,12 +1,10 @@
 using MindFusion.Diagramming;
 using MindFusion.Diagramming.Layout;
-using Demo;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Windows.ApplicationModel;
-using Windows.Storage;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Input;
@@ -198,9 +196,7 @@ namespace Demo
             DemoStep step = comboSteps.SelectedItem as DemoStep;
 
             d.ClearAll();
-            Package package = Package.Current;
-            StorageFolder installedLocation = package.InstalledLocation;
-            d.LoadFromXml(installedLocation.Path + "\\Assets\\" + step.File);
+            d.LoadFromXml(Package.Current.InstalledLocation.Path + "\\Assets\\" + step.File);
             txbxInfo.Text = step.Description;
 
             if (step.Setup != null)
